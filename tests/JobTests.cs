@@ -156,8 +156,8 @@ namespace Tests
       Assert.True(Vetoed(c => new _DKnTViewEvents_BeforePieceDivideMouseChangeEvent(c, Monday, friday, piece), e => e.cancel.Value = tooWide(e.piece, e.minTime, e.maxTime)));
       Assert.True(Vetoed(c => new _DKnTViewEvents_BeforePieceProgressMouseChangeEvent(c, true, 0f, 100f, piece, 2), e =>
         e.cancel.Value = e.from && e.progressIndex == 2 && e.piece == piece && (float)e.maxPercent - (float)e.minPercent > 50));
-      Assert.True(Vetoed(c => new _DKnTViewEvents_BeforeCellIndentMouseChangeEvent(c, 0, 8, cell), e =>
-        e.cancel.Value = e.cell == cell && e.maxIndentLevel - e.minIndentLevel > 4));
+      Assert.True(Vetoed(c => new _DKnTViewEvents_BeforeCellIndentMouseChangeEvent(c, 2, 8, cell), e =>
+        e.cancel.Value = e.cell == cell && e.minIndentLevel > 0 && e.maxIndentLevel - e.minIndentLevel > 4));
     }
 
     [Fact]
